@@ -67,7 +67,7 @@ namespace IxreVik.ScorpioPlayer.PlaybackEngine
         unsafe global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = default;
-            if (IsOverridableInterface(iid) || global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 // Tell applicable callers to do standard QI.
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
@@ -103,11 +103,11 @@ namespace IxreVik.ScorpioPlayer.PlaybackEngine
         private global::IxreVik.ScorpioPlayer.PlaybackEngine.IMediaSource _default => null;
         public static I As<I>()
         {
-            return global::WinRT.ActivationFactory<global::IxreVik.ScorpioPlayer.PlaybackEngine.MediaSource>.AsInterface<I>();
+            return global::WinRT.ActivationFactory.Get("IxreVik.ScorpioPlayer.PlaybackEngine.MediaSource").AsInterface<I>();
         }
         private static global::WinRT.IObjectReference Make___objRef_IxreVik_ScorpioPlayer_PlaybackEngine_IMediaSourceStatics()
         {
-            return global::System.Threading.Interlocked.CompareExchange(ref ___objRef_IxreVik_ScorpioPlayer_PlaybackEngine_IMediaSourceStatics, global::WinRT.ActivationFactory<global::IxreVik.ScorpioPlayer.PlaybackEngine.MediaSource>.As(global::ABI.IxreVik.ScorpioPlayer.PlaybackEngine.IMediaSourceStaticsMethods.IID), null) ?? ___objRef_IxreVik_ScorpioPlayer_PlaybackEngine_IMediaSourceStatics;
+            return global::System.Threading.Interlocked.CompareExchange(ref ___objRef_IxreVik_ScorpioPlayer_PlaybackEngine_IMediaSourceStatics, global::WinRT.ActivationFactory.Get("IxreVik.ScorpioPlayer.PlaybackEngine.MediaSource", global::ABI.IxreVik.ScorpioPlayer.PlaybackEngine.IMediaSourceStaticsMethods.IID), null) ?? ___objRef_IxreVik_ScorpioPlayer_PlaybackEngine_IMediaSourceStatics;
         }
         private static global::WinRT.IObjectReference _objRef_IxreVik_ScorpioPlayer_PlaybackEngine_IMediaSourceStatics => ___objRef_IxreVik_ScorpioPlayer_PlaybackEngine_IMediaSourceStatics ?? Make___objRef_IxreVik_ScorpioPlayer_PlaybackEngine_IMediaSourceStatics();
         public static global::Windows.Foundation.IAsyncOperation<global::IxreVik.ScorpioPlayer.PlaybackEngine.MediaSource> CreateFromUriAsync(string uri, global::IxreVik.ScorpioPlayer.PlaybackEngine.MediaSourceConfig config)
@@ -141,7 +141,7 @@ namespace IxreVik.ScorpioPlayer.PlaybackEngine
         }
         internal MediaSource(global::WinRT.IObjectReference objRef)
         {
-            _inner = objRef.As(new global::System.Guid("44162bd2-aa18-5047-9165-cae5ff1b8975"));
+            _inner = objRef.As(global::ABI.IxreVik.ScorpioPlayer.PlaybackEngine.IMediaSourceMethods.IID);
         }
         public static bool operator==(MediaSource x, MediaSource y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
         public static bool operator!=(MediaSource x, MediaSource y) => !(x == y);
@@ -280,7 +280,7 @@ namespace IxreVik.ScorpioPlayer.PlaybackEngine
         unsafe global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = default;
-            if (IsOverridableInterface(iid) || global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 // Tell applicable callers to do standard QI.
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;

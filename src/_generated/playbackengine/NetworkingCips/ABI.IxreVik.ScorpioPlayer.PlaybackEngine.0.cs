@@ -16,8 +16,8 @@ namespace ABI.IxreVik.ScorpioPlayer.PlaybackEngine
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct SubtitleStreamInfo
     {
-        public static global::WinRT.IObjectReference CreateMarshaler(global::IxreVik.ScorpioPlayer.PlaybackEngine.SubtitleStreamInfo obj) => obj is not null ? global::WinRT.MarshalInspectable<global::IxreVik.ScorpioPlayer.PlaybackEngine.SubtitleStreamInfo>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::WinRT.GuidGenerator.CreateIID(typeof(ABI.IxreVik.ScorpioPlayer.PlaybackEngine.SubtitleStreamInfo))) : default;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::IxreVik.ScorpioPlayer.PlaybackEngine.SubtitleStreamInfo obj) => global::WinRT.MarshalInspectable<global::IxreVik.ScorpioPlayer.PlaybackEngine.SubtitleStreamInfo>.CreateMarshaler2(obj, global::WinRT.GuidGenerator.CreateIID(typeof(ABI.IxreVik.ScorpioPlayer.PlaybackEngine.SubtitleStreamInfo)));
+        public static global::WinRT.IObjectReference CreateMarshaler(global::IxreVik.ScorpioPlayer.PlaybackEngine.SubtitleStreamInfo obj) => obj is not null ? global::WinRT.MarshalInspectable<global::IxreVik.ScorpioPlayer.PlaybackEngine.SubtitleStreamInfo>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.IxreVik.ScorpioPlayer.PlaybackEngine.ISubtitleStreamInfoMethods.IID) : default;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::IxreVik.ScorpioPlayer.PlaybackEngine.SubtitleStreamInfo obj) => global::WinRT.MarshalInspectable<global::IxreVik.ScorpioPlayer.PlaybackEngine.SubtitleStreamInfo>.CreateMarshaler2(obj, global::ABI.IxreVik.ScorpioPlayer.PlaybackEngine.ISubtitleStreamInfoMethods.IID);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<global::IxreVik.ScorpioPlayer.PlaybackEngine.SubtitleStreamInfo>.GetAbi(value) : default;
         public static global::IxreVik.ScorpioPlayer.PlaybackEngine.SubtitleStreamInfo FromAbi(nint thisPtr)
         {
@@ -34,7 +34,7 @@ namespace ABI.IxreVik.ScorpioPlayer.PlaybackEngine
             global::WinRT.MarshalInterfaceHelper<global::IxreVik.ScorpioPlayer.PlaybackEngine.SubtitleStreamInfo>.DisposeMarshalerArray(array);
         }
         public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<global::IxreVik.ScorpioPlayer.PlaybackEngine.SubtitleStreamInfo>.DisposeAbi(abi);
-        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<global::IxreVik.ScorpioPlayer.PlaybackEngine.SubtitleStreamInfo>.DisposeAbiArray(box);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
     }
 }
 namespace ABI.IxreVik.ScorpioPlayer.PlaybackEngine
@@ -42,8 +42,8 @@ namespace ABI.IxreVik.ScorpioPlayer.PlaybackEngine
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct VideoStreamInfo
     {
-        public static global::WinRT.IObjectReference CreateMarshaler(global::IxreVik.ScorpioPlayer.PlaybackEngine.VideoStreamInfo obj) => obj is not null ? global::WinRT.MarshalInspectable<global::IxreVik.ScorpioPlayer.PlaybackEngine.VideoStreamInfo>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::WinRT.GuidGenerator.CreateIID(typeof(ABI.IxreVik.ScorpioPlayer.PlaybackEngine.VideoStreamInfo))) : default;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::IxreVik.ScorpioPlayer.PlaybackEngine.VideoStreamInfo obj) => global::WinRT.MarshalInspectable<global::IxreVik.ScorpioPlayer.PlaybackEngine.VideoStreamInfo>.CreateMarshaler2(obj, global::WinRT.GuidGenerator.CreateIID(typeof(ABI.IxreVik.ScorpioPlayer.PlaybackEngine.VideoStreamInfo)));
+        public static global::WinRT.IObjectReference CreateMarshaler(global::IxreVik.ScorpioPlayer.PlaybackEngine.VideoStreamInfo obj) => obj is not null ? global::WinRT.MarshalInspectable<global::IxreVik.ScorpioPlayer.PlaybackEngine.VideoStreamInfo>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.IxreVik.ScorpioPlayer.PlaybackEngine.IVideoStreamInfoMethods.IID) : default;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::IxreVik.ScorpioPlayer.PlaybackEngine.VideoStreamInfo obj) => global::WinRT.MarshalInspectable<global::IxreVik.ScorpioPlayer.PlaybackEngine.VideoStreamInfo>.CreateMarshaler2(obj, global::ABI.IxreVik.ScorpioPlayer.PlaybackEngine.IVideoStreamInfoMethods.IID);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<global::IxreVik.ScorpioPlayer.PlaybackEngine.VideoStreamInfo>.GetAbi(value) : default;
         public static global::IxreVik.ScorpioPlayer.PlaybackEngine.VideoStreamInfo FromAbi(nint thisPtr)
         {
@@ -60,7 +60,7 @@ namespace ABI.IxreVik.ScorpioPlayer.PlaybackEngine
             global::WinRT.MarshalInterfaceHelper<global::IxreVik.ScorpioPlayer.PlaybackEngine.VideoStreamInfo>.DisposeMarshalerArray(array);
         }
         public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<global::IxreVik.ScorpioPlayer.PlaybackEngine.VideoStreamInfo>.DisposeAbi(abi);
-        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<global::IxreVik.ScorpioPlayer.PlaybackEngine.VideoStreamInfo>.DisposeAbiArray(box);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
     }
 }
 namespace IxreVik.ScorpioPlayer.PlaybackEngine
@@ -79,7 +79,7 @@ public sealed class AudioStreamInfo : global::System.Runtime.InteropServices.ICu
         private IxreVik.ScorpioPlayer.PlaybackEngine.IAudioStreamInfo _default => null;
         public static global::IxreVik.ScorpioPlayer.PlaybackEngine.AudioStreamInfo FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::IxreVik.ScorpioPlayer.PlaybackEngine.AudioStreamInfo>.FromAbi(thisPtr);
         internal AudioStreamInfo(WinRT.IObjectReference objRef) {
-            _inner = objRef.As(global::WinRT.GuidGenerator.CreateIID(typeof(global::IxreVik.ScorpioPlayer.PlaybackEngine.IAudioStreamInfo)));
+            _inner = objRef.As(global::ABI.IxreVik.ScorpioPlayer.PlaybackEngine.IAudioStreamInfoMethods.IID);
         }
         public static bool operator ==(global::IxreVik.ScorpioPlayer.PlaybackEngine.AudioStreamInfo x, global::IxreVik.ScorpioPlayer.PlaybackEngine.AudioStreamInfo y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
         public static bool operator !=(global::IxreVik.ScorpioPlayer.PlaybackEngine.AudioStreamInfo x, global::IxreVik.ScorpioPlayer.PlaybackEngine.AudioStreamInfo y) => !(x == y);
@@ -157,7 +157,7 @@ public sealed class AudioStreamInfo : global::System.Runtime.InteropServices.ICu
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
         {
             ppv = default;
-            if (IsOverridableInterface(iid) || WinRT.InterfaceIIDs.IInspectable_IID == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return CustomQueryInterfaceResult.NotHandled;
             }
@@ -182,7 +182,7 @@ public sealed class AvSubtitleEventArgs : global::System.Runtime.InteropServices
         private IxreVik.ScorpioPlayer.PlaybackEngine.IAvSubtitleEventArgs _default => null;
         public static global::IxreVik.ScorpioPlayer.PlaybackEngine.AvSubtitleEventArgs FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::IxreVik.ScorpioPlayer.PlaybackEngine.AvSubtitleEventArgs>.FromAbi(thisPtr);
         internal AvSubtitleEventArgs(WinRT.IObjectReference objRef) {
-            _inner = objRef.As(global::WinRT.GuidGenerator.CreateIID(typeof(global::IxreVik.ScorpioPlayer.PlaybackEngine.IAvSubtitleEventArgs)));
+            _inner = objRef.As(global::ABI.IxreVik.ScorpioPlayer.PlaybackEngine.IAvSubtitleEventArgsMethods.IID);
         }
         public static bool operator ==(global::IxreVik.ScorpioPlayer.PlaybackEngine.AvSubtitleEventArgs x, global::IxreVik.ScorpioPlayer.PlaybackEngine.AvSubtitleEventArgs y) => (x?.ThisPtr ?? System.IntPtr.Zero) == (y?.ThisPtr ?? System.IntPtr.Zero);
         public static bool operator !=(global::IxreVik.ScorpioPlayer.PlaybackEngine.AvSubtitleEventArgs x, global::IxreVik.ScorpioPlayer.PlaybackEngine.AvSubtitleEventArgs y) => !(x == y);
@@ -248,7 +248,7 @@ public sealed class AvSubtitleEventArgs : global::System.Runtime.InteropServices
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
         {
             ppv = default;
-            if (IsOverridableInterface(iid) || WinRT.InterfaceIIDs.IInspectable_IID == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return CustomQueryInterfaceResult.NotHandled;
             }

@@ -23,7 +23,7 @@ namespace IxreVik.ScorpioPlayer.PlaybackEngine
         private IMediaSourceConfig _default => null;
 
 
-        public MediaSourceConfig() : this(global::WinRT.ActivationFactory<MediaSourceConfig>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
+        public MediaSourceConfig() : this(global::ABI.WinRT.Interop.IActivationFactoryMethods.ActivateInstanceUnsafe(global::WinRT.ActivationFactory.Get("IxreVik.ScorpioPlayer.PlaybackEngine.MediaSourceConfig"), global::ABI.IxreVik.ScorpioPlayer.PlaybackEngine.IMediaSourceConfigMethods.IID))
         {
             WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
@@ -39,7 +39,7 @@ namespace IxreVik.ScorpioPlayer.PlaybackEngine
         }
 
 
-        internal MediaSourceConfig(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new Guid(IxreVik.ScorpioPlayer.PlaybackEngine.IMediaSourceConfigMethods.IID));
+        internal MediaSourceConfig(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.IxreVik.ScorpioPlayer.PlaybackEngine.IMediaSourceConfigMethods.IID);
 
         public static bool operator ==(MediaSourceConfig x, MediaSourceConfig y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
         public static bool operator !=(MediaSourceConfig x, MediaSourceConfig y) => !(x == y);
@@ -246,7 +246,7 @@ namespace IxreVik.ScorpioPlayer.PlaybackEngine
         {
             ppv = default;
 
-            if (IsOverridableInterface(iid) || (global::WinRT.InterfaceIIDs.IInspectable_IID == iid))
+            if (IsOverridableInterface(iid) || (global::WinRT.Interop.IID.IID_IInspectable == iid))
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }

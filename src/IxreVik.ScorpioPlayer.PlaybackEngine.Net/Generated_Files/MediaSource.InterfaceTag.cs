@@ -1,0 +1,7 @@
+namespace IxreVik.ScorpioPlayer.PlaybackEngine
+{
+    public sealed partial class MediaSource
+    {
+        private struct InterfaceTag<I>{};
+    }
+}
