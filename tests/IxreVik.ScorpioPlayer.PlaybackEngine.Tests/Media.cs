@@ -11,7 +11,7 @@ internal static class Media
 
     // 3 s, 160x120 at 10 fps whose grey level is 80 per second of time (one key frame, at 0), audio in English
     // and French ("Commentary"), a default English subtitle (Hello 0.5-1 s, World 2-2.5 s), a forced one (1.2-1.8 s),
-    // chapters Intro (0-1.5 s) and Main (1.5-3 s).
+    // chapters Intro (0-1.5 s) and Main (1.5-3 s). The AAC encoder delays every stream in the file by 23 ms.
     public static readonly string Clip = Make("clip.mkv",
         "-f lavfi -i color=c=black:s=160x120:r=10:d=3,format=gray,geq=lum=T*80,format=yuv420p -f lavfi -i sine=f=440:d=3 -f lavfi -i sine=f=880:d=3 " +
         $"-i {Text("a.srt", "1\n00:00:00,500 --> 00:00:01,000\nHello\n\n2\n00:00:02,000 --> 00:00:02,500\nWorld\n")} " +

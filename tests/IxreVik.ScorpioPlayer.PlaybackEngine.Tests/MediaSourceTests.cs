@@ -16,7 +16,7 @@ public class MediaSourceTests
     private static List<(int Index, double Start, string Text)> Cues(MediaSource source, Func<MediaSource, Windows.Media.Playback.MediaPlaybackItem> play)
     {
         var cues = new List<(int, double, string)>();
-        source.SubtitleCueEntered += (sender, e) => cues.Add((e.Index, e.StartTime.TotalSeconds, e.Text));
+        source.SubtitleCueEntered += (sender, e) => cues.Add((e.Index, Math.Round(e.StartTime.TotalSeconds, 1), e.Text));
         play(source);
         return cues;
     }
@@ -172,7 +172,7 @@ public class MediaSourceTests
         source.SubtitleCueEntered += (sender, e) => cues.Add(e);
         source.CreateMediaPlaybackItem();
 
-        Assert.Equal(new[] { (0, 0.5, "Hello"), (1, 1.2, "Forced"), (0, 2.0, "World") }, cues.Select(e => (e.Index, e.StartTime.TotalSeconds, e.Text)));
+        Assert.Equal(new[] { (0, 0.5, "Hello"), (1, 1.2, "Forced"), (0, 2.0, "World") }, cues.Select(e => (e.Index, Math.Round(e.StartTime.TotalSeconds, 1), e.Text)));
         Assert.All(cues, e => Assert.Equal("text", e.Type));
         Assert.Equal(0.5, cues[0].Duration.TotalSeconds, 3);
     }
@@ -185,8 +185,8 @@ public class MediaSourceTests
 
         Assert.Equal(new[] { (1, 1.2, "Forced") }, Cues(source, s => s.CreateMediaPlaybackItem(TimeSpan.FromSeconds(1), TimeSpan.FromSeconds(0.9))));
         using var delayed = await Open();
-        delayed.SetSubtitleDelay(TimeSpan.FromSeconds(0.25));
-        Assert.Equal(new[] { (0, 0.75, "Hello"), (0, 2.25, "World") }, Cues(delayed, s => s.CreateMediaPlaybackItem()));
+        delayed.SetSubtitleDelay(TimeSpan.FromSeconds(0.3));
+        Assert.Equal(new[] { (0, 0.8, "Hello"), (0, 2.3, "World") }, Cues(delayed, s => s.CreateMediaPlaybackItem()));
     }
 
     [Fact]
