@@ -1,5 +1,6 @@
 // Opens the media file or URI it is given and prints what the engine found.
-// Usage: Probe <file or URI> [--stream] [--subs file.srt] [--cues] [--frame seconds out.bmp] [--filter "scale=64:48"] [--thumbnail out.bmp]
+// Usage: Probe <file or URI> [--stream] [--subs file.srt] [--secondary index] [--delay seconds] [--cues]
+//              [--filter "scale=64:48"] [--frame seconds out.bmp] [--thumbnail out.bmp]
 using System;
 using System.IO;
 using System.Linq;
@@ -27,12 +28,16 @@ foreach (var s in source.SubtitleStreams)
     Console.WriteLine($"Subtitle #{s.StreamIndex} '{s.Name}' [{s.Language}] {s.CodecName} image {s.IsImageType}, external {s.IsExternal}, forced {s.IsForced}, default {s.IsDefault}, {s.Disposition}");
 foreach (var c in source.Chapters)
     Console.WriteLine($"Chapter '{c.Title}' {c.StartTime} - {c.EndTime} ({c.Duration})");
+if (Option("--secondary") is string secondary)
+    source.SecondarySubtitleIndex = int.Parse(secondary);
+if (Option("--delay") is string delay)
+    source.SetSubtitleDelay(TimeSpan.FromSeconds(double.Parse(delay)));
 Console.WriteLine($"Subtitles: primary {source.PrimarySubtitleIndex}, secondary {source.SecondarySubtitleIndex}, delay {source.GetSubtitleDelay()}");
 
 if (args.Contains("--cues"))
 {
     source.SubtitleCueEntered += (_, e) => Console.WriteLine($"Cue {e.Index} at {e.StartTime} for {e.Duration} ({e.Type}): {e.Text}");
-    var item = source.CreateMediaPlaybackItem(TimeSpan.Zero);
+    var item = source.CreateMediaPlaybackItem(TimeSpan.Zero, source.Duration);
     Console.WriteLine($"Playback item: start {item.StartTime}, limit {item.DurationLimit?.ToString() ?? "none"}; stream source: {source.GetMediaStreamSource().Duration}");
 }
 if (Option("--filter") is string filter)

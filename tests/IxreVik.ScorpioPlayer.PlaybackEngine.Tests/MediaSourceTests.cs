@@ -40,19 +40,41 @@ public class MediaSourceTests
         Assert.True(json.GetProperty("SubtitlesAutoSelectForced").GetBoolean());
     }
 
-    [Fact]
-    public async Task Open_FromFile_FromUri_FromStream()
+    private static void AssertIsTheClip(MediaSource source)
     {
-        using var file = await MediaSource.CreateFromFileAsync(Media.Clip);
-        using var uri = await MediaSource.CreateFromUriAsync(new Uri(Media.Clip).AbsoluteUri, new MediaSourceConfig());
-        using var stream = await MediaSource.CreateFromStreamAsync(File.OpenRead(Media.Clip).AsRandomAccessStream(), "clip.mkv");
+        Assert.InRange(source.Duration.TotalSeconds, 2.9, 3.2);
+        Assert.Equal((1, 2, 2), (source.VideoStreams.Count, source.AudioStreams.Count, source.SubtitleStreams.Count));
+        Assert.InRange(source.BytesSnapshot, 1UL, (ulong)new FileInfo(Media.Clip).Length);
+    }
 
-        foreach (var source in new[] { file, uri, stream })
-        {
-            Assert.InRange(source.Duration.TotalSeconds, 2.9, 3.2);
-            Assert.Equal(5, source.VideoStreams.Count + source.AudioStreams.Count + source.SubtitleStreams.Count);
-            Assert.InRange(source.BytesSnapshot, 1UL, (ulong)new FileInfo(Media.Clip).Length);
-        }
+    [Fact]
+    public async Task Open_FromFile()
+    {
+        using var plain = await MediaSource.CreateFromFileAsync(Media.Clip);
+        using var configured = await MediaSource.CreateFromFileAsync(Media.Clip, new MediaSourceConfig());
+
+        AssertIsTheClip(plain);
+        AssertIsTheClip(configured);
+    }
+
+    [Fact]
+    public async Task Open_FromUri()
+    {
+        using var plain = await MediaSource.CreateFromUriAsync(new Uri(Media.Clip).AbsoluteUri);
+        using var configured = await MediaSource.CreateFromUriAsync(new Uri(Media.Clip).AbsoluteUri, new MediaSourceConfig());
+
+        AssertIsTheClip(plain);
+        AssertIsTheClip(configured);
+    }
+
+    [Fact]
+    public async Task Open_FromStream()
+    {
+        using var plain = await MediaSource.CreateFromStreamAsync(File.OpenRead(Media.Clip).AsRandomAccessStream(), "clip.mkv");
+        using var configured = await MediaSource.CreateFromStreamAsync(File.OpenRead(Media.Clip).AsRandomAccessStream(), "clip.mkv", new MediaSourceConfig());
+
+        AssertIsTheClip(plain);
+        AssertIsTheClip(configured);
     }
 
     [Fact]
