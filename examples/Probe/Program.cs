@@ -49,6 +49,7 @@ if (Option("--thumbnail") is string thumbnail)
 
 static void SaveBitmap(MediaThumbnailData frame, string path)
 {
+    if (frame is null) { Console.WriteLine($"No frame to save to {path}"); return; }
     var pixels = frame.Buffer.ToArray();
     using var file = new BinaryWriter(File.Create(path));
     file.Write((ushort)0x4D42); file.Write(54 + pixels.Length); file.Write(0); file.Write(54);

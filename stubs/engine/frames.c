@@ -34,7 +34,7 @@ int filt_run(int video, const char *desc, AVFrame *in, AVFrame **out)
             in) {
             *out = av_frame_alloc();
             if ((r = av_buffersrc_add_frame_flags(src, in, AV_BUFFERSRC_FLAG_KEEP_REF)) >= 0 &&
-                (r = av_buffersrc_add_frame(src, NULL)) >= 0)
+                (r = av_buffersrc_close(src, in->pts + 250, 0)) >= 0)
                 r = av_buffersink_get_frame(sink, *out);
             if (r < 0)
                 av_frame_free(out);
@@ -134,23 +134,29 @@ static AVCodecContext *open_dec(AVStream *st)
     return NULL;
 }
 
-/* Seeks stream vi to pos (ticks) and decodes: the first frame, or (accurate) the first with pts >= pos. */
+/* Seeks stream vi to pos (ticks) and decodes from a key frame: the first frame, or (accurate) the first with
+ * pts >= pos. Where the seek lands after the key frame before pos (MPEG-TS, MPEG-PS), it seeks again earlier. */
 static AVFrame *grab(MSrc *s, int vi, int64_t pos, int accurate)
 {
     AVStream *st = s->fmt->streams[vi];
     AVCodecContext *c = open_dec(st);
     AVPacket *pkt = av_packet_alloc();
     AVFrame *f = av_frame_alloc(), *best = NULL;
-    int64_t ts = av_rescale_q(pos + origin(s->fmt), TICKS, st->time_base);
-    int eof = 0, done = !c;
-    if (av_seek_frame(s->fmt, vi, ts, AVSEEK_FLAG_BACKWARD) < 0)
+    int64_t ts = av_rescale_q(pos + origin(s->fmt), TICKS, st->time_base), back = 0, first;
+    int64_t lo = st->start_time == AV_NOPTS_VALUE ? 0 : st->start_time;
+    int eof, done, key;
+again:
+    eof = 0, done = !c, key = 0, first = AV_NOPTS_VALUE;
+    if (back < 0)
+        av_seek_frame(s->fmt, -1, 0, AVSEEK_FLAG_BYTE);
+    else if (av_seek_frame(s->fmt, vi, ts - back, AVSEEK_FLAG_BACKWARD) < 0)
         av_seek_frame(s->fmt, -1, 0, AVSEEK_FLAG_BACKWARD);
     while (!done && !eof) {
         if (av_read_frame(s->fmt, pkt) < 0) {
             eof = 1;
             avcodec_send_packet(c, NULL);
         } else {
-            int mine = pkt->stream_index == vi;
+            int mine = pkt->stream_index == vi && (key |= pkt->flags & AV_PKT_FLAG_KEY);
             if (mine)
                 avcodec_send_packet(c, pkt);
             av_packet_unref(pkt);
@@ -158,6 +164,8 @@ static AVFrame *grab(MSrc *s, int vi, int64_t pos, int accurate)
                 continue;
         }
         while (avcodec_receive_frame(c, f) >= 0) {
+            if (first == AV_NOPTS_VALUE)
+                first = f->best_effort_timestamp;
             if (!best)
                 best = av_frame_alloc();
             av_frame_unref(best);
@@ -167,6 +175,13 @@ static AVFrame *grab(MSrc *s, int vi, int64_t pos, int accurate)
                 break;
             }
         }
+    }
+    if (c && back >= 0 && (first == AV_NOPTS_VALUE || first > FFMAX(ts, lo)) &&
+        !(s->fmt->iformat->flags & AVFMT_NO_BYTE_SEEK)) {
+        back = ts - back <= lo ? -1 : back ? back * 2 : av_rescale_q(AV_TIME_BASE, AV_TIME_BASE_Q, st->time_base);
+        avcodec_flush_buffers(c);
+        av_frame_free(&best);
+        goto again;
     }
     avcodec_free_context(&c);
     av_packet_free(&pkt);

@@ -55,7 +55,8 @@ static void add_cues(Info *info, AVSubtitle *sub, int64_t start, int64_t dur, in
 /* Decodes every subtitle packet of the given streams of fmt into their cue lists (times minus org). */
 static void decode_subs(AVFormatContext *fmt, Info **infos, int n, int64_t org)
 {
-    AVCodecContext **ctx = calloc(fmt->nb_streams, sizeof *ctx);
+    unsigned nctx = fmt->nb_streams; /* streams found later in the file get no decoder */
+    AVCodecContext **ctx = calloc(nctx, sizeof *ctx);
     AVPacket *pkt = av_packet_alloc();
     for (int i = 0; i < n; i++) {
         AVStream *st = fmt->streams[infos[i]->index];
@@ -69,7 +70,7 @@ static void decode_subs(AVFormatContext *fmt, Info **infos, int n, int64_t org)
             avcodec_free_context(&c);
     }
     while (av_read_frame(fmt, pkt) >= 0) {
-        AVCodecContext *c = ctx[pkt->stream_index];
+        AVCodecContext *c = (unsigned)pkt->stream_index < nctx ? ctx[pkt->stream_index] : NULL;
         AVStream *st = fmt->streams[pkt->stream_index];
         AVSubtitle sub;
         int got = 0;
@@ -87,7 +88,7 @@ static void decode_subs(AVFormatContext *fmt, Info **infos, int n, int64_t org)
         }
         av_packet_unref(pkt);
     }
-    for (unsigned i = 0; i < fmt->nb_streams; i++)
+    for (unsigned i = 0; i < nctx; i++)
         avcodec_free_context(&ctx[i]);
     free(ctx);
     av_packet_free(&pkt);
@@ -244,7 +245,7 @@ static HRESULT make_item(MSrc *s, int64_t start, int64_t limit, void **out)
         Info *info = sel[k] >= 0 ? s->subs[sel[k]] : NULL;
         for (int i = 0; info && i < info->ncues; i++) {
             int64_t st = info->cues[i].start + s->delay;
-            if (st >= start && (limit < 0 || st < start + limit)) {
+            if (st >= start && (limit < 0 || st - start < limit)) {
                 ev = realloc(ev, (nev + 1) * sizeof *ev);
                 ev[nev] = (Ev){st, k, nev, &info->cues[i]};
                 nev++;

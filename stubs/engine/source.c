@@ -362,7 +362,7 @@ static HRESULT ms_close(Iface *t)
     pthread_mutex_lock(&s->lock);
     if (s->closed) {
         pthread_mutex_unlock(&s->lock);
-        return RO_E_CLOSED;
+        return S_OK; /* closing again does nothing */
     }
     s->closed = 1;
     input_close(&s->fmt, &s->mem);

@@ -21,6 +21,9 @@ internal static class Media
         "-metadata:s:a:0 language=eng -metadata:s:a:1 language=fra -metadata:s:a:1 title=Commentary -metadata:s:s:0 language=eng " +
         "-disposition:s:0 default -disposition:s:1 forced");
 
+    // The clip's video alone in MPEG-TS, where seeking lands after the key frame.
+    public static readonly string Ts = Make("clip.ts", $"-i {Clip} -map 0:v -c copy");
+
     // One cue, "Extra" at 0.3-0.6 s.
     public static readonly string Srt = Text("extra.srt", "1\n00:00:00,300 --> 00:00:00,600\nExtra\n");
 

@@ -209,6 +209,8 @@ public class MediaSourceTests
         using var delayed = await Open();
         delayed.SetSubtitleDelay(TimeSpan.FromSeconds(0.3));
         Assert.Equal(new[] { (0, 0.8, "Hello"), (0, 2.3, "World") }, Cues(delayed, s => s.CreateMediaPlaybackItem()));
+        using var unlimited = await Open();
+        Assert.Equal(new[] { (0, 2.0, "World") }, Cues(unlimited, s => s.CreateMediaPlaybackItem(TimeSpan.FromSeconds(1.5), TimeSpan.MaxValue)));
     }
 
     [Fact]
@@ -238,6 +240,9 @@ public class MediaSourceTests
         var thumbnail = await source.ExtractThumbnailAsync();
         Assert.Equal((160, 120), (thumbnail.Width, thumbnail.Height));
         Assert.InRange(Grey(thumbnail), 0, 20);
+        using var ts = await MediaSource.CreateFromFileAsync(Media.Ts);
+        Assert.InRange(Grey(await ts.GrabFrameAsync(TimeSpan.FromSeconds(1.5), true)), 105, 135);
+        Assert.InRange(Grey(await ts.ExtractThumbnailAsync()), 0, 20);
     }
 
     [Fact]
@@ -272,6 +277,8 @@ public class MediaSourceTests
         Assert.Equal((64, 48, 256), (frame.Width, frame.Height, frame.Stride));
         var small = await configured.GrabFrameAsync(TimeSpan.FromSeconds(1), true);
         Assert.Equal((32, 24), (small.Width, small.Height));
+        source.SetFFmpegVideoFilters("fps=5");
+        Assert.Equal(160, (await source.GrabFrameAsync(TimeSpan.FromSeconds(1), true)).Width);
     }
 
     [Fact]
@@ -296,5 +303,7 @@ public class MediaSourceTests
         Assert.Throws<ObjectDisposedException>(() => shut.Duration);
         Assert.Throws<ObjectDisposedException>(() => disposed.VideoStreams);
         await Assert.ThrowsAsync<ObjectDisposedException>(() => shut.GrabFrameAsync(TimeSpan.Zero, true).AsTask());
+        shut.Dispose();
+        disposed.Dispose();
     }
 }
