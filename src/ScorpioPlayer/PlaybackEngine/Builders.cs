@@ -21,9 +21,9 @@ public enum StreamDisposition : uint
     TimesThumbnails = 2048,
     Captions = 65536,
     Descriptions = 131072,
-    Metadata = 524288,
-    Dependent = 1048576,
-    StillImage = 2097152,
+    Metadata = 262144,
+    Dependent = 524288,
+    StillImage = 1048576,
 }
 
 [global::WinRT.WindowsRuntimeType("IxreVik.ScorpioPlayer")]
