@@ -161,8 +161,7 @@ public sealed class AudioStreamInfo : global::System.Runtime.InteropServices.ICu
             {
                 return CustomQueryInterfaceResult.NotHandled;
             }
-            int hr = ((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv);
-            return (hr >= 0) ? global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled : global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            return ((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0 ? global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled : global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
     }
 }
@@ -252,8 +251,7 @@ public sealed class AvSubtitleEventArgs : global::System.Runtime.InteropServices
             {
                 return CustomQueryInterfaceResult.NotHandled;
             }
-            int hr = ((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv);
-            return (hr >= 0) ? global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled : global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            return ((WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0 ? global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled : global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
     }
 }

@@ -35,7 +35,7 @@ namespace IxreVik.ScorpioPlayer.PlaybackEngine
             {
                 return null;
             }
-            return (MediaSourceConfig)global::WinRT.MarshalInspectable<MediaSourceConfig>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<MediaSourceConfig>.FromAbi(thisPtr);
         }
 
 

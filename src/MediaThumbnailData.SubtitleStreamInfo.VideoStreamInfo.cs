@@ -19,7 +19,7 @@ namespace IxreVik.ScorpioPlayer.PlaybackEngine
         private global::IxreVik.ScorpioPlayer.PlaybackEngine.IMediaThumbnailData? _default => null;
         public static global::IxreVik.ScorpioPlayer.PlaybackEngine.MediaThumbnailData? FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::IxreVik.ScorpioPlayer.PlaybackEngine.MediaThumbnailData>.FromAbi(thisPtr);
         internal MediaThumbnailData(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.IxreVik.ScorpioPlayer.PlaybackEngine.IMediaThumbnailData.IID);
-        public static bool operator ==(global::IxreVik.ScorpioPlayer.PlaybackEngine.MediaThumbnailData x, global::IxreVik.ScorpioPlayer.PlaybackEngine.MediaThumbnailData y) => ((object?)x is not null ? x.ThisPtr : global::System.IntPtr.Zero) == ((object?)y is not null ? y.ThisPtr : global::System.IntPtr.Zero);
+        public static bool operator ==(global::IxreVik.ScorpioPlayer.PlaybackEngine.MediaThumbnailData x, global::IxreVik.ScorpioPlayer.PlaybackEngine.MediaThumbnailData y) => (x is not null ? x.ThisPtr : global::System.IntPtr.Zero) == (y is not null ? y.ThisPtr : global::System.IntPtr.Zero);
         public static bool operator !=(global::IxreVik.ScorpioPlayer.PlaybackEngine.MediaThumbnailData x, global::IxreVik.ScorpioPlayer.PlaybackEngine.MediaThumbnailData y) => !(x == y);
         public bool Equals(global::IxreVik.ScorpioPlayer.PlaybackEngine.MediaThumbnailData other) => this == other;
         public override bool Equals(object? obj) => obj is global::IxreVik.ScorpioPlayer.PlaybackEngine.MediaThumbnailData that && this == that;
@@ -80,7 +80,7 @@ namespace IxreVik.ScorpioPlayer.PlaybackEngine
         private global::IxreVik.ScorpioPlayer.PlaybackEngine.ISubtitleStreamInfo? _default => null;
         public static global::IxreVik.ScorpioPlayer.PlaybackEngine.SubtitleStreamInfo? FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::IxreVik.ScorpioPlayer.PlaybackEngine.SubtitleStreamInfo>.FromAbi(thisPtr);
         internal SubtitleStreamInfo(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.IxreVik.ScorpioPlayer.PlaybackEngine.ISubtitleStreamInfo.IID);
-        public static bool operator ==(global::IxreVik.ScorpioPlayer.PlaybackEngine.SubtitleStreamInfo x, global::IxreVik.ScorpioPlayer.PlaybackEngine.SubtitleStreamInfo y) => ((object?)x is not null ? x.ThisPtr : global::System.IntPtr.Zero) == ((object?)y is not null ? y.ThisPtr : global::System.IntPtr.Zero);
+        public static bool operator ==(global::IxreVik.ScorpioPlayer.PlaybackEngine.SubtitleStreamInfo x, global::IxreVik.ScorpioPlayer.PlaybackEngine.SubtitleStreamInfo y) => (x is not null ? x.ThisPtr : global::System.IntPtr.Zero) == (y is not null ? y.ThisPtr : global::System.IntPtr.Zero);
         public static bool operator !=(global::IxreVik.ScorpioPlayer.PlaybackEngine.SubtitleStreamInfo x, global::IxreVik.ScorpioPlayer.PlaybackEngine.SubtitleStreamInfo y) => !(x == y);
         public bool Equals(global::IxreVik.ScorpioPlayer.PlaybackEngine.SubtitleStreamInfo other) => this == other;
         public override bool Equals(object? obj) => obj is global::IxreVik.ScorpioPlayer.PlaybackEngine.SubtitleStreamInfo that && this == that;
@@ -165,7 +165,7 @@ namespace IxreVik.ScorpioPlayer.PlaybackEngine
         private global::IxreVik.ScorpioPlayer.PlaybackEngine.IVideoStreamInfo? _default => null;
         public static global::IxreVik.ScorpioPlayer.PlaybackEngine.VideoStreamInfo? FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::IxreVik.ScorpioPlayer.PlaybackEngine.VideoStreamInfo>.FromAbi(thisPtr);
         internal VideoStreamInfo(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.IxreVik.ScorpioPlayer.PlaybackEngine.IVideoStreamInfo.IID);
-        public static bool operator ==(global::IxreVik.ScorpioPlayer.PlaybackEngine.VideoStreamInfo x, global::IxreVik.ScorpioPlayer.PlaybackEngine.VideoStreamInfo y) => ((object?)x is not null ? x.ThisPtr : global::System.IntPtr.Zero) == ((object?)y is not null ? y.ThisPtr : global::System.IntPtr.Zero);
+        public static bool operator ==(global::IxreVik.ScorpioPlayer.PlaybackEngine.VideoStreamInfo x, global::IxreVik.ScorpioPlayer.PlaybackEngine.VideoStreamInfo y) => (x is not null ? x.ThisPtr : global::System.IntPtr.Zero) == (y is not null ? y.ThisPtr : global::System.IntPtr.Zero);
         public static bool operator !=(global::IxreVik.ScorpioPlayer.PlaybackEngine.VideoStreamInfo x, global::IxreVik.ScorpioPlayer.PlaybackEngine.VideoStreamInfo y) => !(x == y);
         public bool Equals(global::IxreVik.ScorpioPlayer.PlaybackEngine.VideoStreamInfo other) => this == other;
         public override bool Equals(object? obj) => obj is global::IxreVik.ScorpioPlayer.PlaybackEngine.VideoStreamInfo that && this == that;
